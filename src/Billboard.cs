@@ -1,0 +1,11 @@
+using UnityEngine;
+
+
+
+public class Billboard : MonoBehaviour
+{
+    void Update()
+    {
+        transform.LookAt(Camera.main.transform);
+    }
+}
