@@ -1,0 +1,133 @@
+// Stand-in for Unity's UnityEngine (the engine is not on this machine): only the members the
+// game's scripts and the start call, and a frame loop (Player) that plays the scene as Unity does.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x, y, z;
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+        public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
+        public float magnitude => MathF.Sqrt(x * x + y * y + z * z);
+        public Vector3 normalized => magnitude > 0 ? new Vector3(x / magnitude, y / magnitude, z / magnitude) : this;
+        public override string ToString() => $"({x}, {y}, {z})";
+    }
+
+    public class Component
+    {
+        public GameObject gameObject;
+        public Transform transform => gameObject.transform;
+        public T GetComponent<T>() => gameObject.GetComponent<T>();
+    }
+
+    public class Transform : Component
+    {
+        public Vector3 position;
+        public Vector3 forward = new Vector3(0, 0, 1);
+
+        public void LookAt(Transform target)
+        {
+            forward = (target.position - position).normalized;
+        }
+    }
+
+    public class Camera : Component
+    {
+        public static Camera main => GameObject.scene.Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null);
+    }
+
+    public class GameObject
+    {
+        internal static readonly List<GameObject> scene = new List<GameObject>();
+        public string name;
+        public readonly Transform transform;
+        internal readonly List<Component> components = new List<Component>();
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            transform = AddComponent<Transform>();
+            lock (scene) scene.Add(this);
+        }
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            var component = new T { gameObject = this };
+            components.Add(component);
+            return component;
+        }
+
+        public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
+
+        public static GameObject Find(string name)
+        {
+            lock (scene) return scene.FirstOrDefault(o => o.name == name);
+        }
+    }
+
+    public class MonoBehaviour : Component
+    {
+        internal bool started;
+    }
+
+    public static class Debug
+    {
+        public static void Log(object message) => Console.WriteLine(message);
+    }
+
+    public static class Time
+    {
+        public static float deltaTime;
+    }
+
+    /// <summary>The engine's frame loop: Start once, Update each frame, OnApplicationQuit at the end.</summary>
+    public static class Player
+    {
+        static DateTime last = DateTime.UtcNow;
+
+        public static void Frame()
+        {
+            var now = DateTime.UtcNow;
+            Time.deltaTime = (float)(now - last).TotalSeconds;
+            last = now;
+            foreach (var script in Scripts().ToList())
+            {
+                if (!script.started)
+                {
+                    script.started = true;
+                    Call(script, "Start");
+                }
+            }
+            foreach (var script in Scripts().ToList())
+                Call(script, "Update");
+        }
+
+        public static void Quit()
+        {
+            foreach (var script in Scripts().ToList())
+                Call(script, "OnApplicationQuit");
+        }
+
+        static IEnumerable<MonoBehaviour> Scripts()
+        {
+            lock (GameObject.scene) return GameObject.scene.SelectMany(o => o.components).OfType<MonoBehaviour>().ToList();
+        }
+
+        static void Call(MonoBehaviour script, string message)
+        {
+            var method = script.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, Type.EmptyTypes);
+            try
+            {
+                method?.Invoke(script, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                Debug.Log(e.InnerException);
+            }
+        }
+    }
+}
