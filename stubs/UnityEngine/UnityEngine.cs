@@ -1,9 +1,13 @@
-// Stand-in for Unity's UnityEngine (the engine is not on this machine): only the members the
-// game's scripts and the start call, and a frame loop (Player) that plays the scene as Unity does.
+// Stand-in for Unity's UnityEngine and UnityEngine.UI (the engine is not on this machine): only the
+// members the game's scripts and the start call, and a frame loop (Player) that plays the scene as
+// Unity does. A UI Text prints its new text, standing in for the screen.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net.Http;
 using System.Reflection;
+using System.Threading.Tasks;
 
 namespace UnityEngine
 {
@@ -72,6 +76,55 @@ namespace UnityEngine
     public class MonoBehaviour : Component
     {
         internal bool started;
+        internal readonly List<IEnumerator> coroutines = new List<IEnumerator>();
+
+        public void StartCoroutine(IEnumerator routine)
+        {
+            if (routine.MoveNext())
+                coroutines.Add(routine);
+        }
+
+        /// <summary>Resumes each coroutine whose yielded value no longer holds it up.</summary>
+        internal void StepCoroutines()
+        {
+            foreach (var routine in coroutines.ToList())
+            {
+                if (routine.Current is WWW www && !www.isDone)
+                    continue;
+                try
+                {
+                    if (routine.MoveNext())
+                        continue;
+                }
+                catch (Exception e)
+                {
+                    Debug.Log(e);
+                }
+                coroutines.Remove(routine);
+            }
+        }
+    }
+
+    public static class Application
+    {
+        public static string dataPath;
+    }
+
+    /// <summary>A real HTTP GET; text is empty when it fails.</summary>
+    public class WWW : IDisposable
+    {
+        static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
+        readonly Task<string> request;
+
+        public WWW(string url)
+        {
+            request = http.GetStringAsync(url);
+        }
+
+        public bool isDone => request.IsCompleted;
+        public string text => request.IsCompletedSuccessfully ? request.Result : "";
+
+        public void Dispose() { }
     }
 
     public static class Debug
@@ -103,7 +156,10 @@ namespace UnityEngine
                 }
             }
             foreach (var script in Scripts().ToList())
+            {
                 Call(script, "Update");
+                script.StepCoroutines();
+            }
         }
 
         public static void Quit()
@@ -128,6 +184,25 @@ namespace UnityEngine
             {
                 Debug.Log(e.InnerException);
             }
+        }
+    }
+}
+
+namespace UnityEngine.UI
+{
+    public class InputField : Component
+    {
+        public string text = "";
+    }
+
+    public class Text : Component
+    {
+        string shown = "";
+
+        public string text
+        {
+            get { return shown; }
+            set { shown = value; Debug.Log("[" + gameObject.name + "] " + value); }
         }
     }
 }
