@@ -209,8 +209,8 @@ public class PaymentsHttpServer : MonoBehaviour
     public string chat_message(string request)
     {
         request = request.Replace("buyer=", "Chat: ");
-        request = request.Replace("&chat=", ":");
         request = request.Replace("&chat=Pay", "");
+        request = request.Replace("&chat=", ":");
         request = request.Replace("+", " ");
         request = request.Replace("%2E", ".");
         request = request.Replace("%21", "!");
@@ -422,7 +422,7 @@ public class PaymentsHttpServer : MonoBehaviour
         }
         else if (request.Contains("newlife"))
         {
-            string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": new life ", 200).GetAwaiter().GetResult();
+            string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": new life ", price_newLife).GetAwaiter().GetResult();
 
             lastInvoice = buyer_name_html + " newlife";
             website_counter++;

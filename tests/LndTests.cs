@@ -13,6 +13,9 @@ public class LndTests
         var node = new LndNode(Application.dataPath + "/Resources", 0);
         var client = new GameObject("Donner").AddComponent<WeatherLndClient>();
         client.port = node.Port;
+        var log = new StringWriter();
+        var console = System.Console.Out;
+        System.Console.SetOut(TextWriter.Synchronized(log));
         var settled = new TaskCompletionSource<Lnrpc.Invoice>();
         client.OnInvoiceSettled += (sender, e) => settled.TrySetResult(e.Invoice);
         Player.Frame();
@@ -23,6 +26,8 @@ public class LndTests
 
         var invoice = await settled.Task.WaitAsync(System.TimeSpan.FromSeconds(10));
         Assert.Equal(("Bob->: star ", 900L, paymentRequest), (invoice.Memo, invoice.Value, invoice.PaymentRequest));
+        Assert.True(SpinWait.SpinUntil(() => log.ToString().Contains("Paid: Bob->: star "), 10000));
+        System.Console.SetOut(console);
         await node.Server.KillAsync();
     }
 }

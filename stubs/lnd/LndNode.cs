@@ -17,7 +17,7 @@ using Lnrpc;
 public class LndNode : Lightning.LightningBase
 {
     readonly string macaroonHex;
-    readonly ConcurrentDictionary<string, Invoice> invoices = new ConcurrentDictionary<string, Invoice>();
+    public readonly ConcurrentDictionary<string, Invoice> Invoices = new ConcurrentDictionary<string, Invoice>();
     readonly ConcurrentDictionary<System.Threading.Channels.Channel<Invoice>, bool> subscribers = new ConcurrentDictionary<System.Threading.Channels.Channel<Invoice>, bool>();
     public readonly Server Server;
     public int Port => Server.Ports.First().BoundPort;
@@ -59,7 +59,7 @@ public class LndNode : Lightning.LightningBase
         invoice.RHash = ByteString.CopyFrom(SHA256.HashData(invoice.RPreimage.ToByteArray()));
         invoice.PaymentRequest = "lnsb" + invoice.Value + "s1" + Convert.ToHexString(invoice.RHash.ToByteArray()).ToLowerInvariant();
         invoice.CreationDate = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-        invoices[invoice.PaymentRequest] = invoice;
+        Invoices[invoice.PaymentRequest] = invoice;
         return Task.FromResult(new AddInvoiceResponse { RHash = invoice.RHash, PaymentRequest = invoice.PaymentRequest });
     }
 
@@ -83,7 +83,7 @@ public class LndNode : Lightning.LightningBase
     /// <summary>Settles the invoice of this payment request; false when there is none or it is paid.</summary>
     public bool Pay(string paymentRequest)
     {
-        if (!invoices.TryGetValue(paymentRequest, out var invoice) || invoice.Settled)
+        if (!Invoices.TryGetValue(paymentRequest, out var invoice) || invoice.Settled)
             return false;
         invoice.Settled = true;
         invoice.SettleDate = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
