@@ -41,7 +41,10 @@ namespace UnityEngine
 
     public class Camera : Component
     {
-        public static Camera main => GameObject.scene.Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null);
+        public static Camera main
+        {
+            get { lock (GameObject.scene) return GameObject.scene.Select(o => o.GetComponent<Camera>()).FirstOrDefault(c => c != null); }
+        }
     }
 
     public class GameObject
@@ -147,7 +150,7 @@ namespace UnityEngine
             var now = DateTime.UtcNow;
             Time.deltaTime = (float)(now - last).TotalSeconds;
             last = now;
-            foreach (var script in Scripts().ToList())
+            foreach (var script in Scripts())
             {
                 if (!script.started)
                 {
@@ -155,7 +158,7 @@ namespace UnityEngine
                     Call(script, "Start");
                 }
             }
-            foreach (var script in Scripts().ToList())
+            foreach (var script in Scripts())
             {
                 Call(script, "Update");
                 script.StepCoroutines();
@@ -164,11 +167,11 @@ namespace UnityEngine
 
         public static void Quit()
         {
-            foreach (var script in Scripts().ToList())
+            foreach (var script in Scripts())
                 Call(script, "OnApplicationQuit");
         }
 
-        static IEnumerable<MonoBehaviour> Scripts()
+        static List<MonoBehaviour> Scripts()
         {
             lock (GameObject.scene) return GameObject.scene.SelectMany(o => o.components).OfType<MonoBehaviour>().ToList();
         }
