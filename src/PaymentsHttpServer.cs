@@ -672,7 +672,7 @@ public class PaymentsHttpServer : MonoBehaviour
     }
     public void update_priceList()
     {
-
+        weatherClient.update_canvas();
     }
     public void check_priceList()
     {

@@ -124,6 +124,13 @@ public class PaymentsHttpServerTests : IDisposable
     }
 
     [Fact]
+    public void AChangedMultiplierReachesTheCanvasAtTheNextRefresh()
+    {
+        weatherClient.price_star_multiply = 3;
+        Assert.True(SpinWait.SpinUntil(() => { Player.Frame(); return weatherClient.priceText.text.StartsWith("Prices: 15,2700,"); }, 20000));
+    }
+
+    [Fact]
     public void TheStreamerNameReachesTheMemoAndAFrameShowsTheCounter()
     {
         payments.streamer_name_input.text = "Alice";

@@ -205,7 +205,12 @@ namespace UnityEngine.UI
         public string text
         {
             get { return shown; }
-            set { shown = value; Debug.Log("[" + gameObject.name + "] " + value); }
+            set
+            {
+                if (value == shown) return;
+                shown = value;
+                Debug.Log("[" + gameObject.name + "] " + value);
+            }
         }
     }
 }
