@@ -4,6 +4,7 @@ using Grpc.Core;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq.Expressions;
 using System.Net;
@@ -308,7 +309,7 @@ public class PaymentsHttpServer : MonoBehaviour
         }
         Debug.Log(request + "Time: " + counter_freeze);
 
-        string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": invisible " + counter_freeze, (int)(int.Parse(counter_freeze) * price_invisible * weatherClient.price_invisible_multiply)).GetAwaiter().GetResult();
+        string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": invisible " + counter_freeze, (int)(checked(int.Parse(counter_freeze, NumberStyles.None) * price_invisible) * weatherClient.price_invisible_multiply)).GetAwaiter().GetResult();
 
         lastInvoice = buyer_name_html + " invisible " + counter_freeze;
         website_counter++;
@@ -321,7 +322,7 @@ public class PaymentsHttpServer : MonoBehaviour
             price_newLife + "," +
             ((int)(price_bright * weatherClient.price_dark_multiply)) + "," +
              ((int)(price_keysNormal * weatherClient.price_swap_multiply)) + "," +
-             price_openCage + "," +
+             ((int)(price_openCage * weatherClient.price_openCage_multiply)) + "," +
              ((int)(price_visible * weatherClient.price_invisible_multiply)) + "," +
             ((int)(price_freeze * weatherClient.price_freeze_multiply)) + "," +
             ((int)(price_angry * weatherClient.price_angry_multiply)) + "," +
@@ -346,7 +347,7 @@ public class PaymentsHttpServer : MonoBehaviour
         Debug.Log("Request: " + request);
         buyer_name_html = get_buyer_name(request);
         Debug.Log("GetName: " + buyer_name_html);
-        if (request.Contains("day"))
+        if (request.Contains("&day="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": day ", (int)(price_bright * weatherClient.price_dark_multiply)).GetAwaiter().GetResult();
 
@@ -354,25 +355,25 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("freeze_monster"))
+        else if (request.Contains("&freeze_monster="))
         {
 
             return freeze_monster(request);
 
         }
-        else if (request.Contains("freeze"))
+        else if (request.Contains("&freeze="))
         {
 
             return freeze(request);
 
         }
-        else if (request.Contains("invisible"))
+        else if (request.Contains("&invisible="))
         {
 
             return invisible(request);
 
         }
-        else if (request.Contains("angry"))
+        else if (request.Contains("&angry="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": angry ", (int)(price_angry * weatherClient.price_angry_multiply)).GetAwaiter().GetResult();
 
@@ -380,7 +381,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("night"))
+        else if (request.Contains("&night="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": night ", (int)(price_dark * weatherClient.price_dark_multiply)).GetAwaiter().GetResult();
 
@@ -388,7 +389,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("blackspot"))
+        else if (request.Contains("&blackspot="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": blackspot ", (int)(price_black * weatherClient.price_black_multiply)).GetAwaiter().GetResult();
 
@@ -396,7 +397,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("swap_normal"))
+        else if (request.Contains("&swap_normal="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": keysNormal ", (int)(price_keysNormal * weatherClient.price_swap_multiply)).GetAwaiter().GetResult();
 
@@ -404,7 +405,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("swap"))
+        else if (request.Contains("&swap="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": swapKeys ", (int)(price_swap * weatherClient.price_swap_multiply)).GetAwaiter().GetResult();
 
@@ -412,15 +413,15 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("stopInvisible"))
+        else if (request.Contains("&stopInvisible="))
         {
-            string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": stopInvisible ", price_visible).GetAwaiter().GetResult();
+            string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": stopInvisible ", (int)(price_visible * weatherClient.price_invisible_multiply)).GetAwaiter().GetResult();
 
             lastInvoice = buyer_name_html + " stopInvisible";
             website_counter++;
             return res;
         }
-        else if (request.Contains("newlife"))
+        else if (request.Contains("&newlife="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": new life ", price_newLife).GetAwaiter().GetResult();
 
@@ -428,7 +429,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("star"))
+        else if (request.Contains("&star="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": star ", (int)(price_star * weatherClient.price_star_multiply)).GetAwaiter().GetResult();
 
@@ -436,11 +437,11 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("chat"))
+        else if (request.Contains("&chat="))
         {
             return chat_message(request);
         }
-        else if (request.Contains("Music"))
+        else if (request.Contains("&Music="))
         {
             string[] requests_2 = request.Split('&');
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": " + requests_2[1].Replace("+"," "), (int)(price_music * weatherClient.price_music_multiply)).GetAwaiter().GetResult();
@@ -449,7 +450,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("soldier"))
+        else if (request.Contains("&soldier="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": soldier ", (int)(price_soldier * weatherClient.price_soldier_multiply)).GetAwaiter().GetResult();
 
@@ -457,7 +458,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("attack"))
+        else if (request.Contains("&attack="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": attack ", (int)(price_attack * weatherClient.price_attack_multiply)).GetAwaiter().GetResult();
 
@@ -465,7 +466,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("openCage"))
+        else if (request.Contains("&openCage="))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": open_cage ", (int)(price_openCage * weatherClient.price_openCage_multiply)).GetAwaiter().GetResult();
 
@@ -473,7 +474,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("disco=Stop"))
+        else if (request.Contains("&disco=Stop"))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": stopDisco ", (int)(price_disco * weatherClient.price_disco_multiply)).GetAwaiter().GetResult();
 
@@ -481,7 +482,7 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("disco=Pay"))
+        else if (request.Contains("&disco=Pay"))
         {
             string res = weatherClient.GetWeatherInvoice(buyer_name_html + "->" + target_name_html + ": disco ", (int)(price_disco * weatherClient.price_disco_multiply)).GetAwaiter().GetResult();
 
@@ -489,10 +490,10 @@ public class PaymentsHttpServer : MonoBehaviour
             website_counter++;
             return res;
         }
-        else if (request.Contains("shop")||request.Contains("steal"))
+        else if (request.Contains("&shop=")||request.Contains("&steal="))
         {
             bool steal = false;
-            if (request.Contains("steal"))
+            if (request.Contains("&steal="))
             {
                 steal = true;
             }
@@ -512,7 +513,7 @@ public class PaymentsHttpServer : MonoBehaviour
                 name_what_to_buy = requests_2[0].Replace("buyer=", "Steal: ") + "->" + target_name_html + ": ";
             }
              
-            name_what_to_buy = name_what_to_buy.Replace("buyer=&", "buyer=Stranger&");
+            name_what_to_buy = name_what_to_buy.Replace(": ->", ": Stranger->");
 
 
             Debug.Log("Shop." + name_what_to_buy);
@@ -520,95 +521,95 @@ public class PaymentsHttpServer : MonoBehaviour
             {
                 Debug.Log(requests_2[i]);
 
-                if (requests_2[i].Contains("sheep") && requests_2[i].Length > 6)
+                if (requests_2[i].StartsWith("sheep=") && requests_2[i].Length > 6)
                 {
                     count = requests_2[i].Replace("sheep=", "");
                     name_what_to_buy = name_what_to_buy + "sheep " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_sheep;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_sheep);
                 }
-                if (requests_2[i].Contains("rabbit") && requests_2[i].Length > 7)
+                if (requests_2[i].StartsWith("rabbit=") && requests_2[i].Length > 7)
                 {
                     count = requests_2[i].Replace("rabbit=", "");
                     name_what_to_buy = name_what_to_buy + "rabbit " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_rabbit;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_rabbit);
                 }
-                if (requests_2[i].Contains("penguin") && requests_2[i].Length > 8)
+                if (requests_2[i].StartsWith("penguin=") && requests_2[i].Length > 8)
                 {
                     count = requests_2[i].Replace("penguin=", "");
                     name_what_to_buy = name_what_to_buy + "penguin " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_penguin;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_penguin);
                 }
-                if (requests_2[i].Contains("monkey") && requests_2[i].Length > 7)
+                if (requests_2[i].StartsWith("monkey=") && requests_2[i].Length > 7)
                 {
                     count = requests_2[i].Replace("monkey=", "");
                     name_what_to_buy = name_what_to_buy + "monkey " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_monkey;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_monkey);
                 }
-                if (requests_2[i].Contains("pig") && requests_2[i].Length > 4)
+                if (requests_2[i].StartsWith("pig=") && requests_2[i].Length > 4)
                 {
                     count = requests_2[i].Replace("pig=", "");
                     name_what_to_buy = name_what_to_buy + "pig " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_pig;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_pig);
                 }
-                if (requests_2[i].Contains("bear") && requests_2[i].Length > 5)
+                if (requests_2[i].StartsWith("bear=") && requests_2[i].Length > 5)
                 {
                     count = requests_2[i].Replace("bear=", "");
                     name_what_to_buy = name_what_to_buy + "bear " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_bear;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_bear);
                 }
-                if (requests_2[i].Contains("apple") && requests_2[i].Length > 6)
+                if (requests_2[i].StartsWith("apple=") && requests_2[i].Length > 6)
                 {
                     count = requests_2[i].Replace("apple=", "");
                     name_what_to_buy = name_what_to_buy + "apple " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_apple;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_apple);
                 }
-                if (requests_2[i].Contains("banana") && requests_2[i].Length > 7)
+                if (requests_2[i].StartsWith("banana=") && requests_2[i].Length > 7)
                 {
                     count = requests_2[i].Replace("banana=", "");
                     name_what_to_buy = name_what_to_buy + "banana " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_banana;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_banana);
                 }
-                if (requests_2[i].Contains("kiwi") && requests_2[i].Length > 5)
+                if (requests_2[i].StartsWith("kiwi=") && requests_2[i].Length > 5)
                 {
                     count = requests_2[i].Replace("kiwi=", "");
                     name_what_to_buy = name_what_to_buy + "kiwi " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_kiwi;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_kiwi);
                 }
-                if (requests_2[i].Contains("hpsmall") && requests_2[i].Length > 8)
+                if (requests_2[i].StartsWith("hpsmall=") && requests_2[i].Length > 8)
                 {
                     count = requests_2[i].Replace("hpsmall=", "");
                     name_what_to_buy = name_what_to_buy + "hpsmall " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_hp1;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_hp1);
                 }
-                if (requests_2[i].Contains("hpmedium") && requests_2[i].Length > 9)
+                if (requests_2[i].StartsWith("hpmedium=") && requests_2[i].Length > 9)
                 {
                     count = requests_2[i].Replace("hpmedium=", "");
                     name_what_to_buy = name_what_to_buy + "hpmedium " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_hp2;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_hp2);
                 }
-                if (requests_2[i].Contains("hplarge") && requests_2[i].Length > 8)
+                if (requests_2[i].StartsWith("hplarge=") && requests_2[i].Length > 8)
                 {
                     count = requests_2[i].Replace("hplarge=", "");
                     name_what_to_buy = name_what_to_buy + "hplarge " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_hp3;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_hp3);
                 }
-                if (requests_2[i].Contains("mpsmall") && requests_2[i].Length > 8)
+                if (requests_2[i].StartsWith("mpsmall=") && requests_2[i].Length > 8)
                 {
                     count = requests_2[i].Replace("mpsmall=", "");
                     name_what_to_buy = name_what_to_buy + "mpsmall " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_mp1;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_mp1);
                 }
-                if (requests_2[i].Contains("mpmedium") && requests_2[i].Length > 9)
+                if (requests_2[i].StartsWith("mpmedium=") && requests_2[i].Length > 9)
                 {
                     count = requests_2[i].Replace("mpmedium=", "");
                     name_what_to_buy = name_what_to_buy + "mpmedium " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_mp2;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_mp2);
                 }
-                if (requests_2[i].Contains("mplarge") && requests_2[i].Length > 8)
+                if (requests_2[i].StartsWith("mplarge=") && requests_2[i].Length > 8)
                 {
                     count = requests_2[i].Replace("mplarge=", "");
                     name_what_to_buy = name_what_to_buy + "mplarge " + count + ",";
-                    satoshi = satoshi + int.Parse(count) * price_mp3;
+                    satoshi = checked(satoshi + int.Parse(count, NumberStyles.None) * price_mp3);
                 }
             }
             Debug.Log("Result." + name_what_to_buy);
@@ -684,6 +685,7 @@ public class WebServer
     public string last_request;
     private readonly HttpListener _listener = new HttpListener();
     private readonly Func<string, string> _responderMethod;
+    private readonly object _responderLock = new object();
 
     public WebServer(string[] prefixes, Func<string, string> method)
     {
@@ -719,18 +721,20 @@ public class WebServer
                         {
                             HttpListenerRequest request = ctx.Request;
 
-                            // Construct a response.
+                            // Construct a response, one request at a time: the responder keeps its state in fields.
+                            string body;
                             using (System.IO.StreamReader reader = new System.IO.StreamReader(request.InputStream, request.ContentEncoding))
                             {
-                                last_request = reader.ReadToEnd();
+                                body = last_request = reader.ReadToEnd();
                             }
 
-                            string rstr = _responderMethod(last_request);
+                            string rstr;
+                            lock (_responderLock) rstr = _responderMethod(body);
                             byte[] buf = Encoding.UTF8.GetBytes(rstr);
                             ctx.Response.ContentLength64 = buf.Length;
                             ctx.Response.OutputStream.Write(buf, 0, buf.Length);
                         }
-                        catch { } // suppress any exceptions
+                        catch (Exception e) { Debug.Log(e); }
                         finally
                         {
                             // always close the stream

@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
+using System.Threading.Tasks;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
@@ -99,6 +100,7 @@ public class PaymentsHttpServerTests : IDisposable
     [InlineData("buyer=Bob&target=&time=2&freeze_monster=Pay", "Bob->: freeze_monster 2", 30)]
     [InlineData("buyer=Bob&target=&time=12&invisible=Pay", "Bob->: invisible 12", 180)]
     [InlineData("buyer=Bob&chat=hello+world%21&chat=Pay", "Chat: Bob:hello world!", 10)]
+    [InlineData("buyer=Monday&chat=see+you+today&chat=Pay", "Chat: Monday:see you today", 10)]
     [InlineData("buyer=Bob&song=Never+gonna&Music=Pay", "Bob->: song=Never gonna", 200)]
     [InlineData("buyer=Bob&target=&sheep=2&rabbit=&apple=3&hplarge=&shop=Buy", "Buy: Bob->: sheep 2,apple 3,", 19)]
     [InlineData("buyer=Bob&target=&sheep=&pig=1&steal=Steal", "Steal: Bob->: pig 1,", 43)]
@@ -106,6 +108,15 @@ public class PaymentsHttpServerTests : IDisposable
     {
         var invoice = Invoice(body);
         Assert.Equal((memo, amount), (invoice.Memo, invoice.Value));
+    }
+
+    [Theory]
+    [InlineData("buyer=Bob&target=&sheep=-5&apple=10&shop=Buy")]
+    [InlineData("buyer=Bob&target=&time=-5&invisible=Pay")]
+    public void ANegativeCountGetsNoInvoice(string body)
+    {
+        Assert.ThrowsAny<Exception>(() => payments.SendResponse(body));
+        Assert.Empty(node.Invoices);
     }
 
     [Fact]
@@ -145,12 +156,19 @@ public class PaymentsHttpServerTests : IDisposable
     }
 
     [Fact]
-    public void AFormPostedOverHttpGetsAnInvoice()
+    public void FormsPostedOverHttpAtOnceEachGetTheirOwnInvoice()
     {
         using var http = new HttpClient();
         var response = http.PostAsync("http://localhost:" + payments.webserverPort + "/", new StringContent("buyer=Bob&target=&star=Pay")).Result;
         var invoice = node.Invoices[response.Content.ReadAsStringAsync().Result];
         Assert.Equal(("Bob->: star ", 900L), (invoice.Memo, invoice.Value));
+
+        ThreadPool.SetMinThreads(250, 250);
+        var buyers = Enumerable.Range(1, 200).Select(i => "B" + i).ToArray();
+        var requests = Task.WhenAll(buyers.Select(async buyer => await (await http.PostAsync("http://localhost:" + payments.webserverPort + "/", new StringContent("buyer=" + buyer + "&target=&star=Pay"))).Content.ReadAsStringAsync())).Result;
+        Assert.Equal(buyers.Select(buyer => buyer + "->: star "), requests.Select(request => node.Invoices[request].Memo));
+        Player.Frame();
+        Assert.Equal("Website Counter- 201", payments.website_counter_output.text);
     }
 
     [Fact]
